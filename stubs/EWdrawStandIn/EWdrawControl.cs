@@ -285,11 +285,13 @@ namespace EWDRAWLib.StandIn
 
         int GetEntID(int index) => index >= 0 && index < entities.Count ? entities.Keys.ElementAt(index) : 0;
 
-        // Files, in this stand-in's own text form: the current layer, a line a layer, a line an entity.
+        // Files, in this stand-in's own text form: the current layer first, then a line a layer, a line
+        // a block definition, a line an entity. OpenEwd refuses a file that does not start so.
         bool SaveEwd(string filename)
         {
             List<string> lines = new List<string> { "current\t" + Escape(currentLayer) };
             lines.AddRange(layers.Select(l => "layer\t" + Escape(l) + "\t" + layerColors[l]));
+            lines.AddRange(blocks.Select(b => "block\t" + Escape(b)));
             foreach (KeyValuePair<int, Entity> pair in entities)
             {
                 Entity e = pair.Value;
@@ -306,10 +308,16 @@ namespace EWDRAWLib.StandIn
             {
                 return false;
             }
+            string[][] rows = File.ReadAllLines(filename).Select(l => l.Split('\t')).ToArray();
+            if (rows.Length == 0 || rows[0][0] != "current")
+            {
+                return false;
+            }
             layers.Clear();
             layerColors.Clear();
+            blocks.Clear();
             DeleteAll();
-            foreach (string[] f in File.ReadAllLines(filename).Select(l => l.Split('\t')))
+            foreach (string[] f in rows)
             {
                 if (f[0] == "current")
                 {
@@ -319,6 +327,10 @@ namespace EWDRAWLib.StandIn
                 {
                     layers.Add(Uri.UnescapeDataString(f[1]));
                     layerColors[layers.Last()] = short.Parse(f[2], CultureInfo.InvariantCulture);
+                }
+                else if (f[0] == "block")
+                {
+                    blocks.Add(Uri.UnescapeDataString(f[1]));
                 }
                 else if (f[0] == "entity")
                 {

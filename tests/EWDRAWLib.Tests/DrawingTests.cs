@@ -165,6 +165,8 @@ namespace EWDRAWLib.Tests
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".ewd");
             ew.AddLayer("walls\tand doors", 3, 0.5, 0, true);
             ew.SetEntityUserData(ew.Line(P(0, 0, 0), P(3, 4, 0)), "a;b,c");
+            ew.AddEntToBlockBuffer(1);
+            ew.MBlock("door", P(0, 0, 0));
             ew.BeginNURBS();
             ew.AddOne3DVertex(0, 0, 0);
             ew.AddOneKnot(0.5);
@@ -177,7 +179,8 @@ namespace EWDRAWLib.Tests
             int mesh = ew.MakeMesh();
             Assert.True(ew.SaveEwd(file));
             EWdraw other = new EWdraw();
-            other.Box(P(0, 0, 0), 1, 1, 1);
+            other.AddEntToBlockBuffer(other.Box(P(0, 0, 0), 1, 1, 1));
+            other.MBlock("gate", P(0, 0, 0));
             Assert.True(other.OpenEwd(file));
             File.Delete(file);
             Assert.Equal(3, other.GetEntSize());
@@ -188,8 +191,13 @@ namespace EWDRAWLib.Tests
             Assert.True(other.GetNURBS(curve));
             Assert.Equal(1, other.GetKnotsSize());
             Assert.Equal(3, other.GetMeshVertexSize(mesh));
+            Assert.Equal(1, other.GetDefineBlockSize());
+            Assert.Equal("door", other.GetDefineBlockName(0));
             Assert.Equal(4, other.Line(P(0, 0, 0), P(1, 0, 0)));
             Assert.False(other.OpenEwd(file));
+            File.WriteAllText(file, "not a drawing");
+            Assert.False(other.OpenEwd(file));
+            File.Delete(file);
             Assert.Equal(4, other.GetEntSize());
         }
 
