@@ -127,7 +127,7 @@ namespace EWDRAWLib.StandIn
 
         void Clear2DPtBuf() => buffer2D.Clear();
 
-        short GetEntType(int ID) => (short)(Find(ID)?.Type ?? 0);
+        short GetEntType(int ID) => Find(ID)?.Type ?? 0;
 
         double GetEntLength(int ID)
         {
@@ -267,7 +267,7 @@ namespace EWDRAWLib.StandIn
             return e != null;
         }
 
-        short GetEntColor(int ID) => (short)(Find(ID)?.Color ?? 0);
+        short GetEntColor(int ID) => Find(ID)?.Color ?? 0;
 
         bool SetEntityUserData(int ID, string data)
         {
@@ -438,7 +438,7 @@ namespace EWDRAWLib.StandIn
             return true;
         }
 
-        short NURBSDegree() => (short)(loadedNurbs?.Degree ?? 0);
+        short NURBSDegree() => loadedNurbs?.Degree ?? 0;
 
         short GetKnotsSize() => (short)(loadedNurbs?.Knots.Count ?? 0);
 
