@@ -1,6 +1,5 @@
 namespace EWDRAWLib
 {
-    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
