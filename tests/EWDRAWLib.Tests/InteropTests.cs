@@ -3,7 +3,6 @@ namespace EWDRAWLib.Tests
     using System;
     using System.Linq;
     using System.Reflection;
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using Xunit;
 
